@@ -31,13 +31,13 @@ namespace PharmaPLUS
             {
                 for (var x = 0; x < f_recieve_data.dtdetail.Rows.Count; x++)
                 {
-                    // Rows with an empty drug_send are skipped. The number column still uses x +
-                    // 1, so the shown numbering can have gaps.
+                    // Rows with an empty drug_send are skipped. The number column counts the
+                    // rows shown, so the numbering has no gaps.
                     if (f_recieve_data.dtdetail.Rows[x]["drug_send"].ToString() != "")
                     {
                         // Values are added in the grid's column order. dispensing_send reads them
                         // back by that same index.
-                        dataGridView1.Rows.Add((x + 1).ToString(), f_recieve_data.dtdetail.Rows[x]["drug_send"].ToString(), f_recieve_data.dtdetail.Rows[x]["drug_use"].ToString(), f_recieve_data.dtdetail.Rows[x]["qty_send"].ToString(), f_recieve_data.dtdetail.Rows[x]["icode"].ToString(), f_recieve_data.dtdetail.Rows[x]["drug_remain"].ToString(), f_recieve_data.dtdetail.Rows[x]["drug_drp"].ToString(), f_recieve_data.dtdetail.Rows[x]["drug_editproblem"].ToString(), f_recieve_data.dtdetail.Rows[x]["vn"].ToString(), f_recieve_data.dtdetail.Rows[x]["seq"].ToString(), f_recieve_data.dtdetail.Rows[x]["id"].ToString(), f_recieve_data.dtdetail.Rows[x]["tmt"].ToString());
+                        dataGridView1.Rows.Add((dataGridView1.Rows.Count + 1).ToString(), f_recieve_data.dtdetail.Rows[x]["drug_send"].ToString(), f_recieve_data.dtdetail.Rows[x]["drug_use"].ToString(), f_recieve_data.dtdetail.Rows[x]["qty_send"].ToString(), f_recieve_data.dtdetail.Rows[x]["icode"].ToString(), f_recieve_data.dtdetail.Rows[x]["drug_remain"].ToString(), f_recieve_data.dtdetail.Rows[x]["drug_drp"].ToString(), f_recieve_data.dtdetail.Rows[x]["drug_editproblem"].ToString(), f_recieve_data.dtdetail.Rows[x]["vn"].ToString(), f_recieve_data.dtdetail.Rows[x]["seq"].ToString(), f_recieve_data.dtdetail.Rows[x]["id"].ToString(), f_recieve_data.dtdetail.Rows[x]["tmt"].ToString());
                     }
 
                 }

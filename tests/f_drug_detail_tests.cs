@@ -1,0 +1,102 @@
+using Newtonsoft.Json.Linq;
+using PharmaPLUS;
+using System;
+using System.IO;
+using System.Linq;
+using System.Runtime.ExceptionServices;
+using System.Windows.Forms;
+using Xunit;
+
+public class f_drug_detail_tests
+{
+    // The start command's sample: three drugs to dispense and, second, a row with no drug_send.
+    static readonly string sample = Path.GetFullPath(AppDomain.CurrentDomain.BaseDirectory + "/../../../../stubs/dtdetail.json");
+
+    public f_drug_detail_tests()
+    {
+        string folder = Path.Combine(Path.GetTempPath(), "pharmaplus-tests");
+        if (Directory.Exists(folder))
+        {
+            Directory.Delete(folder, true);
+        }
+        Directory.CreateDirectory(folder);
+        Directory.SetCurrentDirectory(folder);
+        File.WriteAllText("token.txt", "TOKEN_FROM_FILE");
+    }
+
+    // Starts the program as its start command does, runs job on the screen once it is up, then
+    // closes it.
+    static void Run(Action<f_drug_detail> job)
+    {
+        ExceptionDispatchInfo error = null;
+        EventHandler idle = null;
+        idle = (sender, e) =>
+        {
+            Application.Idle -= idle;
+            f_drug_detail form = Application.OpenForms.OfType<f_drug_detail>().Single();
+            try
+            {
+                job(form);
+            }
+            catch (Exception ex)
+            {
+                error = ExceptionDispatchInfo.Capture(ex);
+            }
+            form.Close();
+        };
+        Application.Idle += idle;
+        Program.Main(new[] { sample });
+        error?.Throw();
+    }
+
+    static T control<T>(Form form, string name) where T : Control
+    {
+        return (T)form.Controls.Find(name, true).Single();
+    }
+
+    [Fact]
+    public void Load_shows_the_sent_drugs_numbered_without_gaps()
+    {
+        Run(form =>
+        {
+            DataGridViewRow[] rows = form.dataGridView1.Rows.Cast<DataGridViewRow>().ToArray();
+            Assert.Equal(new[] { "1", "2", "3" }, rows.Select(row => row.Cells[0].Value));
+            Assert.Equal(new[] { "Metformin 500 mg tab", "Amlodipine 5 mg tab", "Simvastatin 20 mg tab" }, rows.Select(row => row.Cells[1].Value));
+            Assert.Equal("1000789", rows[1].Cells[4].Value);
+            Assert.Equal("220744", rows[1].Cells[11].Value);
+        });
+        Assert.Equal("TOKEN_FROM_FILE", f_main_send.token);
+    }
+
+    [Fact]
+    public void Save_writes_the_authen_then_the_payload_to_sqllist()
+    {
+        Run(form => control<Button>(form, "bt_save").PerformClick());
+
+        string[] lines = File.ReadAllLines("sqllist.txt");
+        Assert.Equal(2, lines.Length);
+        JObject payload = JObject.Parse(lines[1]);
+        Assert.True(JToken.DeepEquals(JObject.Parse(lines[0]), payload["authen"]));
+        Assert.Equal("10709", (string)payload["authen"]["hcode"]);
+        Assert.Equal("TEST_TOKEN", (string)payload["authen"]["token"]);
+        JToken[] drugs = payload["data"][0]["drugs"].ToArray();
+        Assert.Equal(new[] { "Metformin 500 mg tab", "Amlodipine 5 mg tab", "Simvastatin 20 mg tab" }, drugs.Select(drug => (string)drug["drug_name"]));
+        Assert.Equal("220744", (string)drugs[1]["tmt_code"]);
+        Assert.Equal("1000789", (string)drugs[1]["drug_code"]);
+        Assert.Equal("30", (string)drugs[1]["dispense_qty"]);
+        Assert.Equal("1 เม็ด วันละ 1 ครั้ง หลังอาหารเช้า", (string)drugs[1]["drug_usage"]);
+    }
+
+    [Fact]
+    public void History_shows_every_received_row()
+    {
+        Run(form =>
+        {
+            control<Button>(form, "button1").PerformClick();
+            using (f_drughistory history = Application.OpenForms.OfType<f_drughistory>().Single())
+            {
+                Assert.Equal(4, history.dataGridView1.Rows.Count);
+            }
+        });
+    }
+}
