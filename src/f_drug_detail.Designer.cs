@@ -549,6 +549,7 @@ namespace PharmaPLUS
             this.dtp_dispens.Name = "dtp_dispens";
             this.dtp_dispens.Size = new System.Drawing.Size(13, 20);
             this.dtp_dispens.TabIndex = 44;
+            this.dtp_dispens.ValueChanged += new System.EventHandler(this.dtp_ValueChanged);
             // 
             // dtp_prescrip
             // 
@@ -556,6 +557,7 @@ namespace PharmaPLUS
             this.dtp_prescrip.Name = "dtp_prescrip";
             this.dtp_prescrip.Size = new System.Drawing.Size(13, 20);
             this.dtp_prescrip.TabIndex = 45;
+            this.dtp_prescrip.ValueChanged += new System.EventHandler(this.dtp_ValueChanged);
             // 
             // dtp_refilldate
             // 
@@ -563,6 +565,7 @@ namespace PharmaPLUS
             this.dtp_refilldate.Name = "dtp_refilldate";
             this.dtp_refilldate.Size = new System.Drawing.Size(13, 20);
             this.dtp_refilldate.TabIndex = 46;
+            this.dtp_refilldate.ValueChanged += new System.EventHandler(this.dtp_ValueChanged);
             // 
             // dtpfudate
             // 
@@ -570,6 +573,7 @@ namespace PharmaPLUS
             this.dtpfudate.Name = "dtpfudate";
             this.dtpfudate.Size = new System.Drawing.Size(13, 20);
             this.dtpfudate.TabIndex = 47;
+            this.dtpfudate.ValueChanged += new System.EventHandler(this.dtp_ValueChanged);
             // 
             // dtpcheckupdate
             // 
@@ -577,6 +581,7 @@ namespace PharmaPLUS
             this.dtpcheckupdate.Name = "dtpcheckupdate";
             this.dtpcheckupdate.Size = new System.Drawing.Size(13, 20);
             this.dtpcheckupdate.TabIndex = 48;
+            this.dtpcheckupdate.ValueChanged += new System.EventHandler(this.dtp_ValueChanged);
             // 
             // pid
             // 

@@ -1,6 +1,7 @@
 using Newtonsoft.Json;
 using System;
 using System.Data;
+using System.Globalization;
 using System.IO;
 using System.Net;
 using System.Text;
@@ -50,10 +51,10 @@ namespace PharmaPLUS
         }
 
         /// <summary>
-        /// Builds the dispensing payload from the grid rows plus one prescription row, then hands
-        /// the JSON text to phar.sqllist. Nothing is posted from here.
+        /// Builds the dispensing payload from the grid rows plus the prescription row typed into
+        /// the form's fields, then hands the JSON text to phar.sqllist. Nothing is posted from here.
         /// </summary>
-        public static void dispensing_send(DataGridView dg)
+        public void dispensing_send(DataGridView dg)
         {
             DataTable dt = new DataTable();
             //#API 3
@@ -86,7 +87,7 @@ namespace PharmaPLUS
             // stay in this order.
             autehensend = f_main_send.authenjason;
 
-            dt.Rows.Add(f_login.pharmcode, "640205070025", "05/02/2564", "1", "10709", "06/02/2564", "สมศรี ใจดี", "", "", "", "", "", "", "", "", "", "", "", "", "");
+            dt.Rows.Add(f_login.pharmcode, prescription_no.Text, prescription_date.Text, txtfill_num.Text, drugstroe.Text, dispens_date.Text, dispenby.Text, refilldate.Text, fudate.Text, pharnote.Text, checkupdate.Text, bw.Text, height.Text, sbp.Text, dbp.Text, pulse.Text, rr.Text, smoke.Text, contacphar.Text, contacttel.Text);
 
             prescripsend = f_main_send.DataTableToJSONWithJSONNet(dt);
 
@@ -141,6 +142,16 @@ namespace PharmaPLUS
 
 
 
+        }
+
+        /// <summary>
+        /// Writes the picked date, as day/month/Buddhist year, into the box beside the picker.
+        /// </summary>
+        private void dtp_ValueChanged(object sender, EventArgs e)
+        {
+            DateTimePicker dtp = (DateTimePicker)sender;
+            TextBox box = dtp == dtp_prescrip ? prescription_date : dtp == dtp_dispens ? dispens_date : dtp == dtp_refilldate ? refilldate : dtp == dtpfudate ? fudate : checkupdate;
+            box.Text = dtp.Value.ToString("dd/MM/yyyy", new CultureInfo("th-TH"));
         }
 
         private void prescription_no_KeyDown(object sender, KeyEventArgs e)

@@ -1,6 +1,7 @@
 using Newtonsoft.Json.Linq;
 using PharmaPLUS;
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Runtime.ExceptionServices;
@@ -68,10 +69,27 @@ public class f_drug_detail_tests
         Assert.Equal("TOKEN_FROM_FILE", f_main_send.token);
     }
 
-    [Fact]
-    public void Save_writes_the_authen_then_the_payload_to_sqllist()
+    // The prescription's keys in the payload and the fields they are typed into.
+    static readonly Dictionary<string, string> fields = new Dictionary<string, string>
     {
-        Run(form => control<Button>(form, "bt_save").PerformClick());
+        ["prescription_no"] = "prescription_no", ["prescription_date"] = "prescription_date", ["refill_num"] = "txtfill_num",
+        ["drugstore_code"] = "drugstroe", ["dispense_date"] = "dispens_date", ["dispense_by"] = "dispenby",
+        ["refill_date"] = "refilldate", ["fu_date"] = "fudate", ["pharmacist_note"] = "pharnote",
+        ["checkup_date"] = "checkupdate", ["weight"] = "bw", ["height"] = "height", ["sbp"] = "sbp", ["dbp"] = "dbp",
+        ["pulse"] = "pulse", ["rr"] = "rr", ["smoking"] = "smoke", ["contact_pharmacist"] = "contacphar", ["contact_tel"] = "contacttel",
+    };
+
+    [Fact]
+    public void Save_writes_the_authen_then_the_typed_record_to_sqllist()
+    {
+        Run(form =>
+        {
+            foreach (KeyValuePair<string, string> field in fields)
+            {
+                control<TextBox>(form, field.Value).Text = "typed " + field.Value;
+            }
+            control<Button>(form, "bt_save").PerformClick();
+        });
 
         string[] lines = File.ReadAllLines("sqllist.txt");
         Assert.Equal(2, lines.Length);
@@ -79,7 +97,13 @@ public class f_drug_detail_tests
         Assert.True(JToken.DeepEquals(JObject.Parse(lines[0]), payload["authen"]));
         Assert.Equal("10709", (string)payload["authen"]["hcode"]);
         Assert.Equal("TEST_TOKEN", (string)payload["authen"]["token"]);
-        JToken[] drugs = payload["data"][0]["drugs"].ToArray();
+        JToken prescription = Assert.Single(payload["data"]);
+        Assert.Equal("10709", (string)prescription["hcode"]);
+        foreach (KeyValuePair<string, string> field in fields)
+        {
+            Assert.Equal("typed " + field.Value, (string)prescription[field.Key]);
+        }
+        JToken[] drugs = prescription["drugs"].ToArray();
         Assert.Equal(new[] { "Metformin 500 mg tab", "Amlodipine 5 mg tab", "Simvastatin 20 mg tab" }, drugs.Select(drug => (string)drug["drug_name"]));
         Assert.Equal("220744", (string)drugs[1]["tmt_code"]);
         Assert.Equal("1000789", (string)drugs[1]["drug_code"]);
@@ -96,6 +120,19 @@ public class f_drug_detail_tests
             using (f_drughistory history = Application.OpenForms.OfType<f_drughistory>().Single())
             {
                 Assert.Equal(4, history.dataGridView1.Rows.Count);
+            }
+        });
+    }
+
+    [Fact]
+    public void Picking_a_date_writes_it_into_the_box_beside_the_picker()
+    {
+        Run(form =>
+        {
+            foreach (string[] pair in new[] { new[] { "dtp_prescrip", "prescription_date" }, new[] { "dtp_dispens", "dispens_date" }, new[] { "dtp_refilldate", "refilldate" }, new[] { "dtpfudate", "fudate" }, new[] { "dtpcheckupdate", "checkupdate" } })
+            {
+                control<DateTimePicker>(form, pair[0]).Value = new DateTime(2021, 2, 5);
+                Assert.Equal("05/02/2564", control<TextBox>(form, pair[1]).Text);
             }
         });
     }
