@@ -159,14 +159,14 @@ namespace PharmaPLUS
             if (e.KeyCode == Keys.Enter)
             {
                 DataTable dt = new DataTable();
-                f_main_send.createautehn_key("10709", "YOUR_DRUGSTORE_TOKEN");
+                f_main_send.createautehn_key(f_login.pharmcode, f_login.tokendrugstroe);
 
                 dt.Columns.Add("hcode", typeof(string));
                 dt.Columns.Add("pid", typeof(string));
 
 
 
-                dt.Rows.Add("10709", prescription_no.Text);
+                dt.Rows.Add(f_login.pharmcode, prescription_no.Text);
                 string filter = f_main_send.DataTableToJSONWithJSONNet(dt);
                 // Stripping "[" and "]" turns the one-row array into a bare object for "filter".
                 // Any bracket inside prescription_no is removed as well.
@@ -178,7 +178,7 @@ namespace PharmaPLUS
 
                 // Only the response text is passed on. Post's handling of failures decides what
                 // reaches sqllist.
-                String post = f_main_send.Post("https://eprescript.nhso.go.th/eprescriptapi/prescription/load", all, "application/json", "POST");
+                String post = f_main_send.Post(System.Configuration.ConfigurationManager.AppSettings["eprescript_load_url"], all, "application/json", "POST");
                 phar.sqllist(post);
 
             }
@@ -208,7 +208,7 @@ namespace PharmaPLUS
             {
                 try
                 {
-                    HttpWebRequest request = (HttpWebRequest)WebRequest.Create("https://notify-api.line.me/api/notify");
+                    HttpWebRequest request = (HttpWebRequest)WebRequest.Create(System.Configuration.ConfigurationManager.AppSettings["line_notify_url"]);
 
                     // A null msg is sent as an empty message. The text is URL-escaped because the
                     // body is form-encoded.

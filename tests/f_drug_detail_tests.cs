@@ -2,9 +2,13 @@ using Newtonsoft.Json.Linq;
 using PharmaPLUS;
 using System;
 using System.Collections.Generic;
+using System.Configuration;
 using System.IO;
 using System.Linq;
+using System.Net.Sockets;
+using System.Reflection;
 using System.Runtime.ExceptionServices;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -12,6 +16,25 @@ public class f_drug_detail_tests
 {
     // The start command's sample: three drugs to dispense and, second, a row with no drug_send.
     static readonly string sample = Path.GetFullPath(AppDomain.CurrentDomain.BaseDirectory + "/../../../../stubs/dtdetail.json");
+
+    // The stand-in for the e-prescription API and LINE Notify, at the port the settings name.
+    static f_drug_detail_tests()
+    {
+        int port = new Uri(ConfigurationManager.AppSettings["line_notify_url"]).Port;
+        new Thread(() => stubs.stubserver.Main(new[] { port.ToString() })) { IsBackground = true }.Start();
+        for (int tries = 0; tries < 50; tries++)
+        {
+            try
+            {
+                new TcpClient("127.0.0.1", port).Close();
+                break;
+            }
+            catch (SocketException)
+            {
+                Thread.Sleep(100);
+            }
+        }
+    }
 
     public f_drug_detail_tests()
     {
@@ -95,10 +118,10 @@ public class f_drug_detail_tests
         Assert.Equal(2, lines.Length);
         JObject payload = JObject.Parse(lines[1]);
         Assert.True(JToken.DeepEquals(JObject.Parse(lines[0]), payload["authen"]));
-        Assert.Equal("10709", (string)payload["authen"]["hcode"]);
+        Assert.Equal("11001", (string)payload["authen"]["hcode"]);
         Assert.Equal("TEST_TOKEN", (string)payload["authen"]["token"]);
         JToken prescription = Assert.Single(payload["data"]);
-        Assert.Equal("10709", (string)prescription["hcode"]);
+        Assert.Equal("11001", (string)prescription["hcode"]);
         foreach (KeyValuePair<string, string> field in fields)
         {
             Assert.Equal("typed " + field.Value, (string)prescription[field.Key]);
@@ -135,5 +158,35 @@ public class f_drug_detail_tests
                 Assert.Equal("05/02/2564", control<TextBox>(form, pair[1]).Text);
             }
         });
+    }
+
+    static void keydown(TextBox box, Keys key)
+    {
+        typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(box, new object[] { new KeyEventArgs(key) });
+    }
+
+    [Fact]
+    public void Enter_in_the_prescription_box_loads_that_prescription()
+    {
+        Run(form =>
+        {
+            TextBox box = control<TextBox>(form, "prescription_no");
+            box.Text = "3100500123456";
+            keydown(box, Keys.A);
+            Assert.False(File.Exists("sqllist.txt"));
+            keydown(box, Keys.Enter);
+            Assert.Equal("650305000789", (string)Assert.Single(JArray.Parse(File.ReadAllLines("sqllist.txt").Last()))["prescription_no"]);
+            box.Text = "9999999999999";
+            keydown(box, Keys.Enter);
+            Assert.Equal("not found", (string)JObject.Parse(File.ReadAllLines("sqllist.txt").Last())["message"]);
+        });
+    }
+
+    [Fact]
+    public void lineNotify_hands_the_message_to_the_notice_service_unchanged()
+    {
+        File.WriteAllText("linetoken.txt", "LINE_TOKEN");
+        f_drug_detail.lineNotify("จ่ายยาแล้ว 3 รายการ & นัดครั้งหน้า 05/03/2565");
+        Assert.Equal("จ่ายยาแล้ว 3 รายการ & นัดครั้งหน้า 05/03/2565", File.ReadAllLines("notify.log").Last());
     }
 }
