@@ -3,7 +3,7 @@
 # stubs/dtdetail.json, its e-prescription and LINE addresses pointed at the stand-in in stubs/.
 set -e
 cd "$(dirname "$0")"
-dotnet build --nologo -v q
+dotnet build src --nologo -v q && dotnet build stubs --nologo -v q
 mkdir -p run
 cd run
 [ -f token.txt ] || printf 'SAMPLE_TOKEN' > token.txt
