@@ -227,9 +227,11 @@ namespace PharmaPLUS
                     using (Stream stream = request.GetRequestStream())
                         stream.Write(data, 0, data.Length);
 
-                    HttpWebResponse response = (HttpWebResponse)request.GetResponse();
-
-                    string result = new StreamReader(response.GetResponseStream()).ReadToEnd();
+                    using (HttpWebResponse response = (HttpWebResponse)request.GetResponse())
+                    using (StreamReader reader = new StreamReader(response.GetResponseStream()))
+                    {
+                        string result = reader.ReadToEnd();
+                    }
 
 
                 }

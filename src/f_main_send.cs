@@ -50,7 +50,8 @@ namespace PharmaPLUS
                 {
                     return ex.Message;
                 }
-                return new StreamReader(ex.Response.GetResponseStream()).ReadToEnd();
+                using (WebResponse response = ex.Response)
+                    return new StreamReader(response.GetResponseStream()).ReadToEnd();
             }
         }
     }
