@@ -1,5 +1,6 @@
 using Newtonsoft.Json;
 using System;
+using System.Configuration;
 using System.Data;
 using System.Globalization;
 using System.IO;
@@ -120,7 +121,7 @@ namespace PharmaPLUS
                 // drugname, 3 is qty and 2 is druguse. Reordering the designer columns changes
                 // which value goes where. drug_label_no joins the row position and the row count
                 // as text, so row 2 of 5 gives "25". A null cell value throws on ToString.
-                dt2.Rows.Add("TPU", "TPU", row.Cells[11].Value.ToString(), row.Cells[4].Value.ToString(), row.Cells[1].Value.ToString(), (x.ToString() + dg.Rows.Count.ToString()).ToString(), row.Cells[3].Value.ToString(), "TAB", row.Cells[2].Value.ToString(), "", "");
+                dt2.Rows.Add("TPU", "TPU", row.Cells[11].Value.ToString(), row.Cells[4].Value.ToString(), row.Cells[1].Value.ToString(), x.ToString() + dg.Rows.Count.ToString(), row.Cells[3].Value.ToString(), "TAB", row.Cells[2].Value.ToString(), "", "");
 
             }
 
@@ -178,7 +179,7 @@ namespace PharmaPLUS
 
                 // Only the response text is passed on. Post's handling of failures decides what
                 // reaches sqllist.
-                String post = f_main_send.Post(System.Configuration.ConfigurationManager.AppSettings["eprescript_load_url"], all, "application/json", "POST");
+                String post = f_main_send.Post(ConfigurationManager.AppSettings["eprescript_load_url"], all, "application/json", "POST");
                 phar.sqllist(post);
 
             }
@@ -190,7 +191,7 @@ namespace PharmaPLUS
         {
             // Sets the protocols process-wide before the request. This also affects every later
             // ServicePointManager connection.
-            System.Net.ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls11 | SecurityProtocolType.Tls12;
+            ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls11 | SecurityProtocolType.Tls12;
             string line_token = "";
             String folder = Directory.GetCurrentDirectory();
             if (File.Exists(folder + "\\linetoken.txt"))
@@ -208,7 +209,7 @@ namespace PharmaPLUS
             {
                 try
                 {
-                    HttpWebRequest request = (HttpWebRequest)WebRequest.Create(System.Configuration.ConfigurationManager.AppSettings["line_notify_url"]);
+                    HttpWebRequest request = (HttpWebRequest)WebRequest.Create(ConfigurationManager.AppSettings["line_notify_url"]);
 
                     // A null msg is sent as an empty message. The text is URL-escaped because the
                     // body is form-encoded.
@@ -230,7 +231,7 @@ namespace PharmaPLUS
                     using (HttpWebResponse response = (HttpWebResponse)request.GetResponse())
                     using (StreamReader reader = new StreamReader(response.GetResponseStream()))
                     {
-                        string result = reader.ReadToEnd();
+                        reader.ReadToEnd();
                     }
 
 
