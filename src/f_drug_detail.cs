@@ -93,9 +93,10 @@ namespace PharmaPLUS
             prescripsend = f_main_send.DataTableToJSONWithJSONNet(dt);
 
             // Drops the last two characters of the serialized table so the single data object
-            // stays open. Line 847 closes it with "}]}". For example, [{"hcode":"1"}] becomes
-            // [{"hcode":"1", and after assembly the result is [{"hcode":"1","drugs":[...]}]}. This
-            // only works while the serializer's output ends in exactly two closing characters.
+            // stays open. The assembly below closes it with "}]}". For example, [{"hcode":"1"}]
+            // becomes [{"hcode":"1", and after assembly the result is
+            // [{"hcode":"1","drugs":[...]}]}. This only works while the serializer's output ends in
+            // exactly two closing characters.
             prescripsend = prescripsend.Substring(0, prescripsend.Length - 2);
 
 
@@ -134,8 +135,8 @@ namespace PharmaPLUS
             string drugs = "\"drugs\":";
 
             // Assembles {"authen":...,"data":[{...,"drugs":[...]}]} by string concatenation. The
-            // drugs array therefore sits inside the one prescription object. Changing line 814 or
-            // the serializer breaks this nesting.
+            // drugs array therefore sits inside the one prescription object. Changing the Substring
+            // above or the serializer breaks this nesting.
             String all = "{" + autehen + autehensend + "," + data_ + ":" + prescripsend + "," + drugs + prescripdetailsend + "}]}";
 
 
